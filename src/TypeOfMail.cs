@@ -1,0 +1,9 @@
+namespace BrideTo
+{
+    public enum TypeOfMail
+    {
+        NET,
+        MAILDLL,
+        MAILKIT
+    }
+}
