@@ -15,7 +15,8 @@ namespace BrideTo.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        // Clicks the button; a timer closes the modal box it may open and returns its caption and text.
+        // Clicks the button; a timer closes the modal box it may open and returns its caption and text
+        // (under Mono the box is a form that keeps its text in msgbox_text).
         private static string ClickAndCloseBox(frmMain form, string button)
         {
             string box = null;
